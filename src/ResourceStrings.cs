@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Resources;
 
-using DalnoVan.Resources.Constants.Language;
-
 
 namespace DalnoVan.Resources.Constants.Language
 {
@@ -13,7 +11,7 @@ namespace DalnoVan.Resources.Constants.Language
 	public class ResourceStrings
 	{
 		// Maintain a mapping between each language and the corresponding localized resources
-		private static Dictionary<string, String> localizedResources = new System.Collections.Generic.Dictionary<string, string>
+		private static Dictionary<string, String> localizedResources = new Dictionary<string, string>
 			{ { "NL", "DalnoVan.Resources.Language.Messages"},
 			  { "ES", "DalnoVan.Resources.Language.MessagesES"},
 			  { "FR", "DalnoVan.Resources.Language.MessagesFR"},
