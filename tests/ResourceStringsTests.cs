@@ -9,7 +9,7 @@ namespace DalnoVan.Tests
 	/// </summary>
 	public class ResourceStringsTests
 	{
-		// J1: every mapped language has the message; a missing key gives "", an unknown language the key
+		// Every mapped language has the message; a missing key gives "", an unknown language the key
 		[Fact]
 		public void GetStringReadsTheLanguagesMessages()
 		{
@@ -29,7 +29,7 @@ namespace DalnoVan.Tests
 			Assert.Equal("Welcome", ResourceStrings.GetString("Welcome"));
 		}
 
-		// J2: [Reseller] shows DALNOVAN_TITLE, or the product's name when it is empty
+		// [Reseller] shows DALNOVAN_TITLE, or the product's name when it is empty
 		[Fact]
 		public void ResellerMarkerShowsTheTitle()
 		{
@@ -40,7 +40,7 @@ namespace DalnoVan.Tests
 			Assert.Equal("Welcome to DalnoVan", ResourceStrings.GetString("Welcome"));
 		}
 
-		// J3: only "EN" puts the month first
+		// Only "EN" puts the month first
 		[Fact]
 		public void DateFormatStringDependsOnLanguage()
 		{
